@@ -2,7 +2,6 @@ namespace Fable.React
 {
     using System;
     using System.Collections;
-    using Fable.Core;
     using Microsoft.FSharp.Core;
 
     public static partial class Props
