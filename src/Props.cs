@@ -1026,9 +1026,9 @@ public static partial class Props {
                 num188 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<object>(comp, data.item2) + ((num188 << 6) + (num188 >> 2)));
                 // A null item1 contributes 0 here, as it does for Custom.
                 int item2 = data.item1?.GetHashCode() ?? 0;
-                // Custom and Data use the same chain but start from different tags, 185 and 186
-                // apart from Style's 187. So the same pair of field values almost always gives
-                // different codes for the two kinds.
+                // Custom and Data use the same chain but start from different tags, 185 and 187,
+                // with Style's 186 between them. So the same pair of field values almost always
+                // gives different codes for the two kinds.
                 return -1640531527 + (item2 + ((num188 << 6) + (num188 >> 2)));
             }
         }
