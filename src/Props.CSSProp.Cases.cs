@@ -435,6 +435,16 @@ namespace Fable.React
                 return Equals(obj as CSSProp);
             }
 
+            public override bool Equals(object obj)
+            {
+                return Equals(obj as CSSProp);
+            }
+
+            public override int GetHashCode()
+            {
+                return GetHashCode(Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
+            }
+
             public sealed class AlignContent : CSSProp
             {
                 public AlignContentKeyword item;

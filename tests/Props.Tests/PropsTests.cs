@@ -46,6 +46,7 @@ namespace Fable.React.Tests
             Assert.Equal(Display("flex").GetHashCode(Comp), Display("flex").GetHashCode(Comp));
             Assert.Equal(Custom("color", "red").GetHashCode(Comp), Custom("color", "red").GetHashCode(Comp));
             Assert.NotEqual(new CSSProp.Width { item = 10 }.GetHashCode(Comp), new CSSProp.Height { item = 10 }.GetHashCode(Comp));
+            Assert.Single(new System.Collections.Generic.HashSet<object> { Display("flex"), Display("flex") });
         }
 
         [Fact]
