@@ -11,7 +11,7 @@ namespace Fable.React
         {
             /// <summary>
             /// The case types of HTMLAttr in tag order: a case's tag is its index here, the number
-            /// of its branch in Props.aez, where Data takes the default branch.
+            /// of its branch in Props.HashHTMLAttr, where Data takes the default branch.
             /// </summary>
             private static readonly System.Type[] CaseTypes =
             {
@@ -214,7 +214,7 @@ namespace Fable.React
 
             public int GetHashCode(IEqualityComparer comp)
             {
-                return aez(comp, this, null);
+                return HashHTMLAttr(comp, this, null);
             }
 
             public sealed class DefaultChecked : HTMLAttr

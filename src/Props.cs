@@ -16,7 +16,7 @@ public static partial class Props {
     /// throwing. Any change to the formula, the tag numbers or the value hashing changes every
     /// stored hash, so any hashed collection built with the old codes must be rebuilt.
     /// </summary>
-    internal static int aez(System.Collections.IEqualityComparer comp, HTMLAttr @this, Unit unitVar) {
+    internal static int HashHTMLAttr(IEqualityComparer comp, HTMLAttr @this, Unit unitVar) {
         // The case numbers must match the Tag each union case reports. Each branch casts to a
         // fixed case type, so a Tag that does not line up with its case makes the cast throw
         // InvalidCastException.
