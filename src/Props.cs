@@ -996,13 +996,13 @@ public static partial class Props {
                 // ((185 << 6) + (185 >> 2)) = -1640531527 + hash(item2) + 11886.
                 num186 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<object>(comp, custom.item2) + ((num186 << 6) + (num186 >> 2)));
                 // A null item1 adds 0, the same null rule the single-string branches follow.
-                int item = custom.item1?.GetHashCode() ?? 0;
+                int nameHash = custom.item1?.GetHashCode() ?? 0;
                 // Step two shifts h, the step-one result. h is usually negative because of the
                 // offset, and >> on a negative int is an arithmetic shift that keeps the sign.
                 // Swapping the two steps, or hashing item1 first, would change every Custom hash.
                 // The two fields are not treated symmetrically: exchanging their values normally
                 // changes the result.
-                return -1640531527 + (item + ((num186 << 6) + (num186 >> 2)));
+                return -1640531527 + (nameHash + ((num186 << 6) + (num186 >> 2)));
             }
             case 186: {
                 // Style hashes through its own GetHashCode(comp), so its result depends on the
@@ -1025,11 +1025,11 @@ public static partial class Props {
                 int num188 = 187;
                 num188 = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<object>(comp, data.item2) + ((num188 << 6) + (num188 >> 2)));
                 // A null item1 contributes 0 here, as it does for Custom.
-                int item2 = data.item1?.GetHashCode() ?? 0;
+                int nameHash = data.item1?.GetHashCode() ?? 0;
                 // Custom and Data use the same chain but start from different tags, 185 and 187,
                 // with Style's 186 between them. So the same pair of field values almost always
                 // gives different codes for the two kinds.
-                return -1640531527 + (item2 + ((num188 << 6) + (num188 >> 2)));
+                return -1640531527 + (nameHash + ((num188 << 6) + (num188 >> 2)));
             }
         }
     }
