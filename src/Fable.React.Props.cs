@@ -6,7 +6,7 @@ namespace Fable.React
 {
     public static partial class Props
     {
-        public abstract partial class CSSProp : IEquatable<Props.CSSProp>, IStructuralEquatable
+        public abstract partial class CSSProp : IEquatable<CSSProp>, IStructuralEquatable
         {
             /// <summary>
             /// Mixes a case number with a payload hash. Each value's hash is
