@@ -501,10 +501,9 @@ namespace Fable.React
                         // With tag 0 both shift terms are 0, so the result is just -1640531527 + h
                         // for a payload hash h. This matches what the shared formula gives every
                         // other case at its own number.
-                        int tag = 0;
                         // This uses the payload's own GetHashCode(comp), so the AlignContent
                         // payload must not be null, as on the other direct-path cases.
-                        return CombineCaseHash(tag, ((AlignContent)this).item.GetHashCode(comp));
+                        return CombineCaseHash(0, ((AlignContent)this).item.GetHashCode(comp));
                     }
                 }
             }
